@@ -1,0 +1,5 @@
+public static class UserPrefs
+{
+    public static int[] LevelsStars = new int[20];
+    public static int SelectedPlayer;
+}

@@ -1,0 +1,4 @@
+public static class Variables
+{
+    public enum MainMenuButtons { CharacterSelection, EnvironmentSelection, Play, Facebook, Twitter, Settings, RateUs }
+}
